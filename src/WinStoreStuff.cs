@@ -35,7 +35,7 @@ namespace CalsaVel.Lordedor.WinStoreStuff
 		public async Task<bool> ShowRatingReviewDialog()
 		{
 			var result = await this.m_storeContext.RequestRateAndReviewAppAsync();
-			return false;
+			return result.Status == StoreRateAndReviewStatus.Succeeded;
 		}
 
 		/// <summary>
