@@ -18,8 +18,10 @@ namespace CalsaVel.Lordedor.WinStoreStuff
 			this.m_mainWndHWnd = hWnd;
 		}
 
-		public void LaunchRatingsAndReviews()
+		public async void LaunchRatingsAndReviews()
 		{
+			await this.Initialize();
+			await this.ShowRatingReviewDialog();
 		}
 
 		public async Task Initialize()

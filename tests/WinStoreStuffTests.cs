@@ -16,4 +16,13 @@ public class RatingTests
 		StoreContext.Answer = StoreRateAndReviewStatus.CanceledByUser;
 		Assert.False(await stuff.ShowRatingReviewDialog());
 	}
+
+	[Fact]
+	public void LaunchRatingsAndReviewsOpensTheDialogOverTheWindow()
+	{
+		var output = new StringWriter();
+		Console.SetOut(output);
+		new WinStoreStuff(new IntPtr(7)).LaunchRatingsAndReviews();
+		Assert.Contains("Rate and review dialog over window 7:", output.ToString());
+	}
 }
